@@ -240,9 +240,10 @@ namespace Android.Runtime {
 			if (self is JClass enumClass && enumClass.ManagedType?.IsSubclassOf (typeof (Java.Lang.Enum)) == true) {
 				if (name == "values")
 					return New (FindClass (ret), EnumConstants (enumClass).ToArray<object?> ());
+				var constantName = (args.FirstOrDefault () as JObject)?.Value;
 				if (name == "valueOf")
-					return EnumConstants (enumClass).FirstOrDefault (c => Equals (c.Value, (args [0] as JObject)?.Value))
-						?? throw Throw ("java/lang/IllegalArgumentException", $"No enum constant {enumClass.Name.Replace ('/', '.')}.{args [0]}");
+					return EnumConstants (enumClass).FirstOrDefault (c => Equals (c.Value, constantName))
+						?? throw Throw ("java/lang/IllegalArgumentException", $"No enum constant {enumClass.Name.Replace ('/', '.')}.{constantName}");
 			}
 			if (self.Class.Is ("java/lang/Throwable") && name == "getMessage")
 				return Field (self, "message") ?? self.CtorArgs.OfType<JObject> ().FirstOrDefault (a => a.Value is string);
