@@ -46,7 +46,7 @@ namespace CyraVik.Android.Events
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyravik.android.events']/class[@name='$EventCall_TextLayerSettings_PLACEMENT_INVALID']/constructor[@name='$EventCall_TextLayerSettings_PLACEMENT_INVALID' and count(parameter)=0]"
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public _EventCall_TextLayerSettings_PLACEMENT_INVALID () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe _EventCall_TextLayerSettings_PLACEMENT_INVALID () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java peer already exists, as when Java itself constructed
 			// this object. Creating a second one would leave the first unbound.

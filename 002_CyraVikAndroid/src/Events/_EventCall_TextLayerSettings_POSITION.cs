@@ -46,7 +46,7 @@ namespace CyraVik.Android.Events
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyravik.android.events']/class[@name='$EventCall_TextLayerSettings_POSITION']/constructor[@name='$EventCall_TextLayerSettings_POSITION' and count(parameter)=0]"
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public _EventCall_TextLayerSettings_POSITION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe _EventCall_TextLayerSettings_POSITION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already present when the Java side created this object first. Skipping
 			// the creation keeps one Java peer per managed object.

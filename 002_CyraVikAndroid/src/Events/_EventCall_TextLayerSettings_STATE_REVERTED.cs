@@ -46,7 +46,7 @@ namespace CyraVik.Android.Events
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyravik.android.events']/class[@name='$EventCall_TextLayerSettings_STATE_REVERTED']/constructor[@name='$EventCall_TextLayerSettings_STATE_REVERTED' and count(parameter)=0]"
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public _EventCall_TextLayerSettings_STATE_REVERTED () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe _EventCall_TextLayerSettings_STATE_REVERTED () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means Java already built the peer for this object. Continuing
 			// would create and bind a second Java instance.

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace CyraVik.Android.Events {
 	// Metadata.xml XPath class reference: path="/api/package[@name='veltalix.elbero.android.events']/class[@name='$EventCall_UiStateMenu_LEAVE_AND_REVERT_TOOL']"

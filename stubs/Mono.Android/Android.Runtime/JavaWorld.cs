@@ -1,7 +1,8 @@
 // Stand-in for the Android runtime and the SDK's Java side: the small Java world that lives in this
 // process. Every Java object, class and string is an entry in a handle table. What Java does is
 // kept plain: calls are logged, setX stores field x, getX/isX/hasX and any other method read the
-// field of their name, enum classes hold their constants, and the licence check always refuses.
+// field of their name, enum classes hold their constants, a Parcelable is written to a Parcel and
+// made again by its CREATOR, and the licence check always refuses.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,7 +29,8 @@ namespace Android.Runtime {
 			public JClass Class = null!;
 			public readonly Dictionary<string, object?> Fields = new Dictionary<string, object?> ();
 			public readonly List<JavaCall> Log = new List<JavaCall> ();
-			public object? Value;          // a string, an array, or an enum constant's name
+			public object? Value;          // a string, an array, a collection, an enum constant's name, a parcel's
+			                               // contents, or the class that a CREATOR makes
 			public object?[] CtorArgs = Array.Empty<object?> ();
 		}
 
@@ -123,6 +125,8 @@ namespace Android.Runtime {
 				return New (FindClass ("java/lang/String"), s);
 			case IJavaPeerable p:
 				return Get (p.PeerReference.Handle);
+			case IntPtr handle:
+				return Get (handle);
 			case Array a:
 				var element = a.GetType ().GetElementType ()!;
 				if (element.IsPrimitive)
@@ -140,14 +144,14 @@ namespace Android.Runtime {
 			switch (value) {
 			case null:
 				return type.IsValueType ? Activator.CreateInstance (type) : null;
-			case JObject { Value: string s } when type == typeof (string):
+			case JObject { Value: string s } when type == typeof (string) || type == typeof (object):
 				return s;
 			case JObject { Value: Array a } when type.IsArray:
 				var result = Array.CreateInstance (type.GetElementType ()!, a.Length);
 				CopyFromJava (a, result);
 				return result;
 			case JObject o:
-				return Java.Lang.Peers.GetObject (o.Handle, type);
+				return Java.Lang.Peers.GetObject (o.Handle, type == typeof (object) ? typeof (Java.Lang.Object) : type);
 			}
 			return type.IsPrimitive ? Convert.ChangeType (value, type) : value;
 		}
@@ -245,12 +249,26 @@ namespace Android.Runtime {
 					return EnumConstants (enumClass).FirstOrDefault (c => Equals (c.Value, constantName))
 						?? throw Throw ("java/lang/IllegalArgumentException", $"No enum constant {enumClass.Name.Replace ('/', '.')}.{constantName}");
 			}
+			if (name == "writeToParcel" && args.FirstOrDefault () is JObject parcel) {
+				lock (Sync)
+					parcel.Value = new Dictionary<string, object?> (self.Fields);
+				return null;
+			}
+			if (name == "createFromParcel" && self.Value is JClass made) {
+				var created = New (made);
+				created.CtorArgs = args;
+				lock (Sync)
+					if (args.FirstOrDefault () is JObject { Value: Dictionary<string, object?> written })
+						foreach (var f in written)
+							created.Fields [f.Key] = f.Value;
+				return created;
+			}
 			if (self.Class.Is ("java/lang/Throwable") && name == "getMessage")
 				return Field (self, "message") ?? self.CtorArgs.OfType<JObject> ().FirstOrDefault (a => a.Value is string);
 
 			var field = FieldName (name);
 			lock (Sync) {
-				if (name.StartsWith ("set", StringComparison.Ordinal) && field.Length > 0 && args.Length == 1) {
+				if (name.StartsWith ("set", StringComparison.Ordinal) && field.Length > 0 && args.Length >= 1) {
 					self.Fields [field] = args [0];
 					return ret.StartsWith ("L", StringComparison.Ordinal) && self is not JClass ? self : null;
 				}
@@ -289,10 +307,26 @@ namespace Android.Runtime {
 			var type = encodedMember.Substring (dot + 1);
 			if (self is JClass cls && type == "L" + cls.Name + ";" && cls.ManagedType?.IsSubclassOf (typeof (Java.Lang.Enum)) == true)
 				EnumConstants (cls);
+			else if (self is JClass owner && type [0] == 'L')
+				lock (Sync)
+					if (Field (self, name) == null && Singleton (owner, name, type) is JObject made)
+						self.Fields [name] = made;
 			return ToJni (Field (self, name), type);
 		}
 
-		internal static void WriteField (IntPtr target, string encodedMember, object value)
+		/// <summary>A class's own instance (INSTANCE) and its Companion are made once, on first
+		/// read; so is a Parcelable's CREATOR, which makes objects of its class.</summary>
+		static JObject? Singleton (JClass owner, string name, string type)
+		{
+			var typeName = type.Substring (1, type.Length - 2);
+			if (name == "CREATOR" && typeName == "android/os/Parcelable$Creator")
+				return New (FindClass (typeName), owner);
+			if (name == "INSTANCE" && typeName == owner.Name || name == "Companion" && typeName == owner.Name + "$Companion")
+				return New (FindClass (typeName));
+			return null;
+		}
+
+		internal static void WriteField (IntPtr target, string encodedMember, object? value)
 		{
 			var self = Get (target)!;
 			var dot = encodedMember.IndexOf ('.');
@@ -368,6 +402,7 @@ namespace Android.Runtime {
 		static object? Show (object? value) => value switch {
 			JObject { Value: string s } => s,
 			JObject { Value: object?[] a } => a.Select (Show).ToArray (),
+			JObject { Value: List<object?> l } => l.Select (Show).ToArray (),
 			JObject { Value: Array a } => a.Clone (),
 			JObject o => o.Handle,
 			_ => value,
@@ -375,8 +410,11 @@ namespace Android.Runtime {
 
 		// Stand-in-only entry for tests and the example
 
-		static JObject Target (object peerOrType)
-			=> peerOrType is Type t ? FindClass (RegisteredName (t)!) : Get (((IJavaPeerable) peerOrType).PeerReference.Handle)!;
+		static JObject Target (object target) => target switch {
+			Type t => FindClass (RegisteredName (t)!),
+			IntPtr handle => Get (handle)!,
+			_ => Get (((IJavaPeerable) target).PeerReference.Handle)!,
+		};
 
 		/// <summary>The calls that reached a Java object (a peer) or a class (a bound type).</summary>
 		public static IReadOnlyList<JavaCall> Calls (object peerOrType)

@@ -33,4 +33,43 @@ namespace Android.Runtime {
 	public static class JNINativeWrapper {
 		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
+
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+	public sealed class GeneratedEnumAttribute : Attribute { }
+}
+
+namespace Java.Interop {
+
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
+	public sealed class JavaTypeParametersAttribute : Attribute {
+		public JavaTypeParametersAttribute (string[] typeParameters) { TypeParameters = typeParameters; }
+		public string[] TypeParameters { get; }
+	}
+
+	/// <summary>The event pattern of the bindings: one Implementor per listener slot, made and
+	/// handed to Java on the first handler, and cleared from Java when its last handler goes.</summary>
+	public static class EventHelper {
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor impl) {
+				impl = creator ();
+				implementor = new WeakReference (impl, true);
+				setListener (impl);
+			}
+			add (impl);
+		}
+
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor impl)
+				return;
+			remove (impl);
+			if (empty (impl)) {
+				unsetListener (impl);
+				implementor = null;
+			}
+		}
+	}
 }

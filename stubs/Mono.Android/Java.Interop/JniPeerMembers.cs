@@ -53,6 +53,7 @@ namespace Java.Interop {
 			InstanceMethods = new JniInstanceMethods ();
 			StaticMethods = new JniStaticMethods (jniPeerTypeName);
 			StaticFields = new JniStaticFields (jniPeerTypeName);
+			InstanceFields = new JniInstanceFields ();
 		}
 
 		public string JniPeerTypeName { get; }
@@ -61,6 +62,7 @@ namespace Java.Interop {
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
 		public JniStaticFields StaticFields { get; }
+		public JniInstanceFields InstanceFields { get; }
 	}
 
 	/// <summary>
@@ -80,11 +82,22 @@ namespace Java.Interop {
 			=> JavaWorld.Invoke (self.PeerReference.Handle, encodedMember, parameters);
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
+		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Call (encodedMember, self, parameters)!;
+		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Call (encodedMember, self, parameters)!;
+		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) Call (encodedMember, self, parameters)!;
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Call (encodedMember, self, parameters)!);
 
 		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
 		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Call (encodedMember, self, parameters)!;
+		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Call (encodedMember, self, parameters)!;
+		public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) Call (encodedMember, self, parameters)!;
 		public float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) Call (encodedMember, self, parameters)!;
+		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Call (encodedMember, self, parameters)!);
+
+		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters);
+		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Call (encodedMember, self, parameters)!;
+		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Call (encodedMember, self, parameters)!;
+		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Call (encodedMember, self, parameters)!);
 	}
 
 	public sealed unsafe class JniStaticMethods {
@@ -96,6 +109,8 @@ namespace Java.Interop {
 
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
 		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Call (encodedMember, parameters)!;
+		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Call (encodedMember, parameters)!;
+		public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => (float) Call (encodedMember, parameters)!;
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Call (encodedMember, parameters)!);
 	}
 
@@ -107,8 +122,28 @@ namespace Java.Interop {
 		IntPtr Class => JavaWorld.FindClass (className).Handle;
 
 		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference ((IntPtr) JavaWorld.ReadField (Class, encodedMember)!);
+		public bool GetBooleanValue (string encodedMember) => (bool) JavaWorld.ReadField (Class, encodedMember)!;
 		public int GetInt32Value (string encodedMember) => (int) JavaWorld.ReadField (Class, encodedMember)!;
+		public long GetInt64Value (string encodedMember) => (long) JavaWorld.ReadField (Class, encodedMember)!;
+		public float GetSingleValue (string encodedMember) => (float) JavaWorld.ReadField (Class, encodedMember)!;
 
+		public void SetValue (string encodedMember, bool value) => JavaWorld.WriteField (Class, encodedMember, value);
 		public void SetValue (string encodedMember, int value) => JavaWorld.WriteField (Class, encodedMember, value);
+		public void SetValue (string encodedMember, long value) => JavaWorld.WriteField (Class, encodedMember, value);
+		public void SetValue (string encodedMember, float value) => JavaWorld.WriteField (Class, encodedMember, value);
+		public void SetValue (string encodedMember, JniObjectReference value) => JavaWorld.WriteField (Class, encodedMember, JavaWorld.Get (value.Handle));
+	}
+
+	/// <summary>Instance fields live in the object's field store, under the field's name.</summary>
+	public sealed class JniInstanceFields {
+		internal JniInstanceFields () { }
+
+		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference ((IntPtr) JavaWorld.ReadField (self.PeerReference.Handle, encodedMember)!);
+		public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) JavaWorld.ReadField (self.PeerReference.Handle, encodedMember)!;
+		public float GetSingleValue (string encodedMember, IJavaPeerable self) => (float) JavaWorld.ReadField (self.PeerReference.Handle, encodedMember)!;
+
+		public void SetValue (string encodedMember, IJavaPeerable self, int value) => JavaWorld.WriteField (self.PeerReference.Handle, encodedMember, value);
+		public void SetValue (string encodedMember, IJavaPeerable self, float value) => JavaWorld.WriteField (self.PeerReference.Handle, encodedMember, value);
+		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => JavaWorld.WriteField (self.PeerReference.Handle, encodedMember, JavaWorld.Get (value.Handle));
 	}
 }

@@ -15,6 +15,13 @@ namespace Java.Lang {
 
 		IntPtr handle;
 
+		/// <summary>Makes a Java object of the registered class, or of the managed subclass's own
+		/// class.</summary>
+		public Object ()
+		{
+			SetHandle (JavaWorld.StartCreate (GetType ()), JniHandleOwnership.TransferLocalRef);
+		}
+
 		public Object (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle != IntPtr.Zero)
@@ -39,7 +46,9 @@ namespace Java.Lang {
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T?) Peers.GetObject (handle, typeof (T));
 
-		public void Dispose () { }
+		public void Dispose () => Dispose (true);
+
+		protected virtual void Dispose (bool disposing) { }
 	}
 
 	/// <summary>
@@ -57,6 +66,13 @@ namespace Java.Lang {
 					peers [handle] = list = new List<object> ();
 				list.Add (peer);
 			}
+		}
+
+		/// <summary>The first managed peer of a Java object, if it has one.</summary>
+		internal static object? Find (IntPtr handle)
+		{
+			lock (JavaWorld.Sync)
+				return peers.TryGetValue (handle, out var list) ? list [0] : null;
 		}
 
 		internal static object? GetObject (IntPtr handle, Type target)

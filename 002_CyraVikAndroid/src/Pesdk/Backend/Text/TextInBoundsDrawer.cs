@@ -8,7 +8,7 @@ namespace CyraVik.Android.Pesdk.Backend.Text
 	/// A class to help drawing text elements with a max size and word wrap.
 	/// </summary>
 	[global::Android.Runtime.Register ("ly/elbero/android/pesdk/backend/text/TextInBoundsDrawer", DoNotGenerateAcw=true)]
-	public class TextInBoundsDrawer : global::Java.Lang.Object
+	public unsafe class TextInBoundsDrawer : global::Java.Lang.Object
 	{
 		/// <summary>
 		/// To prevent rasterizing in maximal resolution, a big but fixed font size is used as base for rasterisation and subsequent scaling.

@@ -373,7 +373,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels.Item {
 			}
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[global::Android.Runtime.Register ("ly/elbero/android/pesdk/ui/panels/item/ToggleOption$Companion", DoNotGenerateAcw=true)]
 		public sealed partial class Companion : global::Java.Lang.Object {
