@@ -50,8 +50,8 @@ namespace Android.Widget {
 
 namespace Android.Animation {
 	[Register ("android/animation/Animator", DoNotGenerateAcw=true)]
-	public abstract class Animator : Java.Lang.Object {
-		protected Animator (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	public class Animator : Java.Lang.Object {
+		public Animator (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 

@@ -90,7 +90,11 @@ namespace Java.Lang {
 				}
 			if (type.IsInterface || type.IsAbstract)
 				type = type.Assembly.GetType (type.FullName + "Invoker") ?? throw new InvalidCastException ($"No Invoker for {type}.");
-			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			try {
+				return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				throw e.InnerException;
+			}
 		}
 	}
 }
