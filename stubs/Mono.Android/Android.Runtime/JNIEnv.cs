@@ -42,7 +42,7 @@ namespace Android.Runtime {
 		public static void CopyArray<T> (IntPtr src, T[] dest) => JavaWorld.CopyFromJava ((Array) JavaWorld.Get (src)!.Value!, dest);
 
 		public static void CopyArray<T> (T[] src, IntPtr dest) => JavaWorld.CopyToJava (src, (Array) JavaWorld.Get (dest)!.Value!);
-	
+
 		public static IntPtr NewGlobalRef (IntPtr value) => value;
 
 		public static void DeleteGlobalRef (IntPtr value) { }

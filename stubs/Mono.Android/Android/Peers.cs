@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime: plain peers of the Android types that the bindings name. They
-// draw nothing and hold nothing: the renderer and the device are the host's.
+// draw nothing: the renderer and the device are the host's.
 using System;
 using Android.Runtime;
 
@@ -56,13 +56,8 @@ namespace Android.Animation {
 }
 
 namespace Android.Util {
-	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+	[Register ("android/util/AttributeSet")]
 	public interface IAttributeSet : IJavaObject { }
-
-	[Register ("android/util/AttributeSet", DoNotGenerateAcw=true)]
-	internal class IAttributeSetInvoker : Java.Lang.Object, IAttributeSet {
-		public IAttributeSetInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
 }
 
 namespace Android.Text {
@@ -149,13 +144,8 @@ namespace Android.OS {
 		public static Parcel Obtain () => new Parcel ();
 	}
 
-	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	[Register ("android/os/Parcelable")]
 	public interface IParcelable : IJavaObject { }
-
-	[Register ("android/os/Parcelable", DoNotGenerateAcw=true)]
-	internal class IParcelableInvoker : Java.Lang.Object, IParcelable {
-		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
 
 	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
 	public interface IParcelableCreator : IJavaObject {
@@ -185,21 +175,14 @@ namespace Android.OS {
 }
 
 namespace Java.Lang {
-	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	[Register ("java/lang/CharSequence")]
 	public interface ICharSequence : IJavaObject { }
-
-	[Register ("java/lang/CharSequence", DoNotGenerateAcw=true)]
-	internal class ICharSequenceInvoker : Object, ICharSequence {
-		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
 	public sealed class Boolean : Object {
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
-}
 
-namespace Java.Lang {
 	[Register ("java/lang/String", DoNotGenerateAcw=true)]
 	public sealed class String : Object, ICharSequence {
 		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
