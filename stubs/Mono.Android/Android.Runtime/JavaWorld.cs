@@ -1,8 +1,9 @@
 // Stand-in for the Android runtime and the SDK's Java side: the small Java world that lives in this
 // process. Every Java object, class and string is an entry in a handle table. What Java does is
 // kept plain: calls are logged, setX stores field x, getX/isX/hasX and any other method read the
-// field of their name, enum classes hold their constants, a Parcelable is written to a Parcel and
-// made again by its CREATOR, and the licence check always refuses.
+// field of their name (getX (id) finds the item of that id among those of setXs), enum classes
+// hold their constants, a Parcelable is written to a Parcel and made again by its CREATOR, and the
+// licence check always refuses.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -272,6 +273,9 @@ namespace Android.Runtime {
 					self.Fields [field] = args [0];
 					return ret.StartsWith ("L", StringComparison.Ordinal) && self is not JClass ? self : null;
 				}
+				// getX (id) finds the item of that id among those that setXs stored
+				if (name.StartsWith ("get", StringComparison.Ordinal) && args is [JObject { Value: string id }] && Field (self, field + "s") is JObject { Value: IEnumerable<object?> items })
+					return items.OfType<JObject> ().FirstOrDefault (item => Field (item, "id") is JObject { Value: string itemId } && itemId == id);
 				return Field (self, field);
 			}
 		}
@@ -305,7 +309,7 @@ namespace Android.Runtime {
 			var dot = encodedMember.IndexOf ('.');
 			var name = encodedMember.Substring (0, dot);
 			var type = encodedMember.Substring (dot + 1);
-			if (self is JClass cls && type == "L" + cls.Name + ";" && cls.ManagedType?.IsSubclassOf (typeof (Java.Lang.Enum)) == true)
+			if (self is JClass cls && type [0] == 'L' && cls.ManagedType?.IsSubclassOf (typeof (Java.Lang.Enum)) == true)
 				EnumConstants (cls);
 			else if (self is JClass owner && type [0] == 'L')
 				lock (Sync)

@@ -15,13 +15,13 @@ namespace Java.Interop {
 		static readonly Dictionary<string, List<Converter<string, Type>>> packages = new Dictionary<string, List<Converter<string, Type>>> ();
 		static readonly Dictionary<string, Type> registered = new Dictionary<string, Type> ();
 
-		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
+		public static void RegisterPackages (string[] packageNames, Converter<string, Type>[] lookupMethods)
 		{
 			lock (sync)
-				for (int i = 0; i < packages.Length; i++) {
-					if (!TypeManager.packages.TryGetValue (packages [i], out var list))
-						TypeManager.packages [packages [i]] = list = new List<Converter<string, Type>> ();
-					list.Add (lookups [i]);
+				for (int i = 0; i < packageNames.Length; i++) {
+					if (!packages.TryGetValue (packageNames [i], out var list))
+						packages [packageNames [i]] = list = new List<Converter<string, Type>> ();
+					list.Add (lookupMethods [i]);
 				}
 		}
 

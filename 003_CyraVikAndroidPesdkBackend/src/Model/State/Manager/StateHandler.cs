@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace CyraVik.Android.Pesdk.Backend.Model.State.Manager {
 	[global::Android.Runtime.Register ("ly/elbero/android/pesdk/backend/model/state/manager/StateHandler", DoNotGenerateAcw=true)]
-	public class StateHandler : global::Java.Lang.Object {
+	public class StateHandler : global::Java.Lang.Object, ISettingsHolderInterface {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("ly/elbero/android/pesdk/backend/model/state/manager/StateHandler", typeof (StateHandler));
 
 		internal static IntPtr class_ref {

@@ -49,7 +49,7 @@ namespace CyraVik.Android.Events
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ly.elbero.android.events']/class[@name='$EventCall_UiConfigVideoLibrary_CONFIG_DIRTY']/constructor[@name='$EventCall_UiConfigVideoLibrary_CONFIG_DIRTY' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public _EventCall_UiConfigVideoLibrary_CONFIG_DIRTY ()
+		public unsafe _EventCall_UiConfigVideoLibrary_CONFIG_DIRTY ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a Java object is already attached to this peer, so none is

@@ -65,7 +65,7 @@ namespace CyraVik.Android.Pesdk.Backend.Frame
                 const string __id = "(Lly/elbero/android/pesdk/backend/frame/CustomPatchFrameAsset;)V";
                 // A nonzero handle means the Java object already exists and this peer is being
                 // attached to it. Creating a second Java object must be skipped.
-                if (((global::Java.Interop.IJavaPeerable)this).Handle != global::System.IntPtr.Zero)
+                if (((global::Android.Runtime.IJavaObject)this).Handle != global::System.IntPtr.Zero)
                     return;
 
                 try

@@ -64,7 +64,7 @@ namespace CyraVik.Android.Pesdk.Backend.Frame
                 const string __id = "(Lly/elbero/android/pesdk/backend/frame/CustomPatchFrameAsset;)V";
                 // A nonzero handle means the Java object was already created and this peer is
                 // being attached, so no second Java object may be built.
-                if (((global::Java.Interop.IJavaPeerable)this).Handle != global::System.IntPtr.Zero)
+                if (((global::Android.Runtime.IJavaObject)this).Handle != global::System.IntPtr.Zero)
                     return;
 
                 try

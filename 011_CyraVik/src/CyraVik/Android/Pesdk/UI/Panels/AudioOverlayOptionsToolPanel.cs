@@ -88,7 +88,7 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 			return __this.LayoutResource;
 		}
 
-		protected override int LayoutResource {
+		protected override unsafe int LayoutResource {
 			[global::Android.Runtime.Register ("getLayoutResource", "()I", "GetGetLayoutResourceHandler")]
 			get {
 					int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("getLayoutResource.()I", this, null);

@@ -26,7 +26,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification = "XAPeerMembers, and by extension peer types, are always preserved when Android's linker trims base on [Register]")]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 			[System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
@@ -74,7 +73,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 			return cb_getLayoutResource;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetLayoutResource (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer is used because the incoming references belong to the current JNI call
@@ -113,7 +111,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 			return cb_createExitAnimator_Landroid_view_View_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_CreateExitAnimator_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_panelView)
 		{
 			global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel __this = global::Java.Lang.Object.GetObject<global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -155,7 +152,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 			return cb_createQuickOptionList;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_CreateQuickOptionList (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel __this = global::Java.Lang.Object.GetObject<global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -187,7 +183,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 			return cb_createShowAnimator_Landroid_view_View_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_CreateShowAnimator_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_panelView)
 		{
 			global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel __this = global::Java.Lang.Object.GetObject<global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -232,7 +227,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 			return cb_onDetached;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OnDetached (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel __this = global::Java.Lang.Object.GetObject<global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -259,7 +253,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 			return cb_onMenuChanged_Lly_elbero_android_pesdk_backend_model_state_HistoryState_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OnMenuChanged_Lly_elbero_android_pesdk_backend_model_state_HistoryState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_historyState)
 		{
 			global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel __this = global::Java.Lang.Object.GetObject<global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -291,7 +284,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 			return cb_updateTimeViews;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_UpdateTimeViews (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel __this = global::Java.Lang.Object.GetObject<global::CyraVik.Android.Pesdk.UI.Panels.VideoCompositionTrimToolPanel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -328,7 +320,6 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification = "XAPeerMembers, and by extension peer types, are always preserved when Android's linker trims base on [Register]")]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 				[System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 				get { return _members; }
 			}

@@ -121,7 +121,7 @@ namespace CyraVik.Android.Pesdk.UI.Panels {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyravik.android.pesdk.ui.panels']/class[@name='VideoCompositionToolPanel']/method[@name='getLayoutResource' and count(parameter)=0]"
-		protected override int LayoutResource {
+		protected override unsafe int LayoutResource {
 			[Register ("getLayoutResource", "()I", "GetGetLayoutResourceHandler")]
 			get {
 				try {

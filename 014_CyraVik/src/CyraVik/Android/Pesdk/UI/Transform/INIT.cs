@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 namespace CyraVik.Android.Pesdk.UI.Transform
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='veltalix.elbero.android.pesdk.ui.transform']/class[@name='INIT']"

@@ -66,7 +66,7 @@ namespace CyraVik.Android.Pesdk.UI.Model.State
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ly.elbero.android.pesdk.ui.model.state']/class[@name='UiConfigVideoLibrary']/constructor[@name='UiConfigVideoLibrary' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public UiConfigVideoLibrary ()
+		public unsafe UiConfigVideoLibrary ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a Java object is already attached to this peer, so no second

@@ -46,7 +46,7 @@ namespace CyraVik.Android.Pesdk.UI.Model.State
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ly.elbero.android.pesdk.ui.model.state']/class[@name='UiStateVideoLibrary']/constructor[@name='UiStateVideoLibrary' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public UiStateVideoLibrary ()
+		public unsafe UiStateVideoLibrary ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a Java object is already attached, so none is created here.

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace CyraVik.Android.Pesdk.UI.Panels.Item {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ly.elbero.android.pesdk.ui.panels.item']/class[@name='StickerCategoryItem']"

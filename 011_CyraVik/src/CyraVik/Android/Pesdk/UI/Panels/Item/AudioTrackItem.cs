@@ -63,7 +63,7 @@ namespace CyraVik.Android.Pesdk.UI.Panels.Item {
 		/// Overridable from managed code. Java calls to isSelectable() reach an override through
 		/// n_IsSelectable.
 		/// </summary>
-		public override bool IsSelectable {
+		public override unsafe bool IsSelectable {
 			[global::Android.Runtime.Register ("isSelectable", "()Z", "GetIsSelectableHandler")]
 			get {
 					bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSelectable.()Z", this, null);
@@ -84,7 +84,7 @@ namespace CyraVik.Android.Pesdk.UI.Panels.Item {
 			return __this.Layout;
 		}
 
-		public override int Layout {
+		public override unsafe int Layout {
 			[global::Android.Runtime.Register ("getLayout", "()I", "GetGetLayoutHandler")]
 			get {
 					int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("getLayout.()I", this, null);

@@ -25,7 +25,6 @@ namespace CyraVik.Android.Pesdk.UI.Model.State {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 			[System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
@@ -200,7 +199,6 @@ namespace CyraVik.Android.Pesdk.UI.Model.State {
 			}
 
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 				[System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 				get { return _members; }
 			}
@@ -255,7 +253,6 @@ namespace CyraVik.Android.Pesdk.UI.Model.State {
 			}
 
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 				[System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 				get { return _members; }
 			}

@@ -52,7 +52,7 @@ namespace CyraVik.Android.Pesdk.UI.Video_composition.Events {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cyravik.android.pesdk.ui.video_composition.events']/class[@name='$EventAccessorMap']/constructor[@name='$EventAccessorMap' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='cyravik.android.pesdk.ui.video_composition.events']/class[@name='$EventAccessorMap']/constructor[@name='$EventAccessorMap' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public _EventAccessorMap () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe _EventAccessorMap () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when the runtime is attaching this wrapper to a Java object that
 			// already exists.

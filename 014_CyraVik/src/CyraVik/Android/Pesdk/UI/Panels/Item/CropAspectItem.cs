@@ -245,7 +245,7 @@ namespace CyraVik.Android.Pesdk.UI.Panels.Item
 			}
 		}
 
-		public override bool IsSelectable {
+		public override unsafe bool IsSelectable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyravik.android.pesdk.ui.panels.item']/class[@name='CropAspectItem']/method[@name='isSelectable' and count(parameter)=0]"
 			[Register ("isSelectable", "()Z", "GetIsSelectableHandler")]
 			get {
@@ -259,7 +259,7 @@ namespace CyraVik.Android.Pesdk.UI.Panels.Item
 			}
 		}
 
-		public override int Layout {
+		public override unsafe int Layout {
 			// Metadata.xml XPath method reference: path="/api/package[@name='cyravik.android.pesdk.ui.panels.item']/class[@name='CropAspectItem']/method[@name='getLayout' and count(parameter)=0]"
 			[Register ("getLayout", "()I", "GetGetLayoutHandler")]
 			get {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using Android.Runtime;
+using Java.Interop;
 namespace CyraVik.Android.Pesdk.UI.Transform.Events
 {
 	/// <java-name>
