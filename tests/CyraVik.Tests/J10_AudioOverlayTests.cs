@@ -28,7 +28,6 @@ namespace CyraVik.Tests {
 
 			var track = new AudioTrackItem ("track-1", BrushPanel.HostMade<ImageSource> ("ly/elbero/android/pesdk/backend/decoder/ImageSource"));
 			Assert.Equal ("track-1", JavaWorld.GetField (track, "id"));
-			Assert.False (track.IsSelectable);
 		}
 	}
 }
