@@ -57,7 +57,7 @@ namespace Android.Runtime {
 
 	public static partial class JavaWorld {
 		internal static IntPtr NewCollection (string className, IEnumerable? items)
-			=> items == null ? IntPtr.Zero : New (FindClass (className), items.Cast<object?> ().Select (ToJava).ToList ()).Handle;
+			=> items == null ? IntPtr.Zero : New (FindClass (className), items.Cast<object?> ().Select (ElementToJava).ToList ()).Handle;
 
 		internal static List<T>? Items<T> (IntPtr handle)
 			=> (Get (handle)?.Value as List<object?>)?.Select (v => (T) FromJava (v, typeof (T))!).ToList ();

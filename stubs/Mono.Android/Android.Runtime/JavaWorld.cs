@@ -151,6 +151,12 @@ namespace Android.Runtime {
 				var result = Array.CreateInstance (type.GetElementType ()!, a.Length);
 				CopyFromJava (a, result);
 				return result;
+			case JObject { Value: List<object?> items } when type.IsGenericType && type.GetGenericTypeDefinition () == typeof (IList<>):
+				var element = type.GetGenericArguments () [0];
+				var list = (System.Collections.IList) Activator.CreateInstance (typeof (List<>).MakeGenericType (element))!;
+				foreach (var item in items)
+					list.Add (FromJava (item, element));
+				return list;
 			case JObject o:
 				return Java.Lang.Peers.GetObject (o.Handle, type == typeof (object) ? typeof (Java.Lang.Object) : type);
 			}
@@ -167,8 +173,13 @@ namespace Android.Runtime {
 		internal static void CopyToJava (Array source, Array destination)
 		{
 			for (int i = 0; i < destination.Length && i < source.Length; i++)
-				destination.SetValue (destination is object?[] ? ToJava (source.GetValue (i)) : source.GetValue (i), i);
+				destination.SetValue (destination is object?[] ? ElementToJava (source.GetValue (i)) : source.GetValue (i), i);
 		}
+
+		/// <summary>An element of a Java array or collection: a .NET list in it becomes a Java list,
+		/// as the runtime makes one for a single IList argument.</summary>
+		internal static object? ElementToJava (object? value)
+			=> value is System.Collections.IList list and not Array ? Get (NewCollection ("java/util/ArrayList", list)) : ToJava (value);
 
 		static string Descriptor (Type primitive) => Type.GetTypeCode (primitive) switch {
 			TypeCode.Boolean => "Z", TypeCode.SByte => "B", TypeCode.Char => "C", TypeCode.Int16 => "S",
