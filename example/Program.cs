@@ -23,7 +23,7 @@ adjustments.Contrast = -0.1f;
 Console.WriteLine ($"Brightness {adjustments.Brightness}, contrast {adjustments.Contrast}");
 
 var menu = new UiStateMenu ();
-menu.OpenMainTool ("imgly_tool_adjustment");
+menu.OpenMainTool ("talsarex_tool_adjustment");
 foreach (var call in JavaWorld.Calls (menu))
 	Console.WriteLine ($"Menu: {call.Name} {call.Args [0]}");
 

@@ -11,13 +11,13 @@ namespace CyraVik.Tests {
 		public void J15_EditorMenu ()
 		{
 			var menu = new UiStateMenu ();
-			menu.OpenMainTool ("imgly_tool_adjustment");
-			menu.OpenSubTool ("imgly_tool_brightness");
+			menu.OpenMainTool ("talsarex_tool_adjustment");
+			menu.OpenSubTool ("talsarex_tool_brightness");
 			menu.GoBackwards (true);
 			menu.NotifyAcceptClicked ();
 			Assert.Equal (new [] {
-				("openMainTool", (object?) "imgly_tool_adjustment"),
-				("openSubTool", "imgly_tool_brightness"),
+				("openMainTool", (object?) "talsarex_tool_adjustment"),
+				("openSubTool", "talsarex_tool_brightness"),
 				("goBackwards", true),
 				("notifyAcceptClicked", null),
 			}, JavaWorld.Calls (menu).Select (c => (c.Name, c.Args.FirstOrDefault ())));

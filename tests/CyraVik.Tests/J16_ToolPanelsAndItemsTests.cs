@@ -41,7 +41,7 @@ namespace CyraVik.Tests {
 			Assert.Same (view, panel.AnimatedView);
 			Assert.Equal (panel.ExitAnimator.Handle, JavaWorld.CallFromJava (panel, "createExitAnimator", "(Landroid/view/View;)Landroid/animation/Animator;", view));
 
-			var tool = new ToolItem ("imgly_tool_brush", "Brush", null);
+			var tool = new ToolItem ("talsarex_tool_brush", "Brush", null);
 			Assert.Equal ("Brush", tool.Name);
 			var option = new OptionItem (7, "Size");
 			Assert.Equal ((7, "Size"), (option.Id, option.Name));
